@@ -107,7 +107,7 @@ namespace ConvertMP3
         public Journee maJournee
         {
             get { return _maJournee; }
-            set { _maJournee = value; OnPropertyChanged("CodeJournee"); }
+            set { _maJournee = value; OnPropertyChanged("maJournee"); }
         }
 
         private String _IdMatch;
