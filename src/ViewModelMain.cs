@@ -37,7 +37,8 @@ namespace ConvertMP3
         private Programme _monProgramme;
         /// <summary>
         /// Carries the encoder executable, its fixed options and the input and output paths; the
-        /// constructor creates it, and SelectFile and GenerateMP3 read and fill it.
+        /// constructor creates it once the installation settings are read, and SelectFile and
+        /// GenerateMP3 read and fill it.
         /// </summary>
         public Programme monProgramme
         {
@@ -48,7 +49,7 @@ namespace ConvertMP3
         private Erreur _monErreur;
         /// <summary>
         /// Status text and its background brush shown under the buttons; white for neutral or
-        /// success, tomato after a non-zero encoder exit.
+        /// success, tomato after a non-zero encoder exit or when the installation settings are missing.
         /// </summary>
         public Erreur monErreur
         {
@@ -273,7 +274,7 @@ namespace ConvertMP3
                 RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"Software\evsaRio\isyConvert");
                 // Path, Bitrate and DriveData come from the machine-wide key; if the key or a
                 // value is absent, the call on null throws and the outer catch ends construction
-                // with the later members left unset.
+                // with monProgramme left unset and a warning in the status line.
                 Object objO = rk.GetValue("Path");
                 String strRep = objO.ToString();
 
@@ -326,7 +327,10 @@ namespace ConvertMP3
                 this.IdMatch = "";
             }
             catch (Exception ex)
-            { }
+            {
+                // Sans les paramètres d'installation, SelectFile et GenerateMP3 ne font rien
+                this.monErreur = new Erreur() { Libelle = "ATTENTION !!! paramètres d'installation absents du registre !", CouleurBG = Brushes.Tomato };
+            }
         }
 
 
@@ -335,6 +339,7 @@ namespace ConvertMP3
         /// </summary>
         public void SelectFile()
         {
+            if (this.monProgramme == null) return;
             // Récupérer le lecteur par défaut dans le registre
             RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\evsaRio\isyConvert");
             String strLecteurDef;
@@ -422,7 +427,9 @@ namespace ConvertMP3
         public void GenerateMP3()
         {
             // Nothing happens until SelectFile has set an input path; null and empty are both
-            // skipped without any message.
+            // skipped without any message, as is a missing monProgramme, already reported by the
+            // constructor.
+            if (this.monProgramme == null) return;
             if (this.monProgramme.FichierIn != null)
             {
                 if (this.monProgramme.FichierIn != "")
@@ -445,10 +452,10 @@ namespace ConvertMP3
                     else
                     {
                         // Without a full selection the output reuses the input name: GetFileName
-                        // drops the folder and the last four characters are cut, so match.wav
-                        // becomes match, then match.mp3 under DriveData.
+                        // drops the folder and the extension is cut, so match.wav becomes match,
+                        // then match.mp3 under DriveData.
                         this.monProgramme.FichierOut = Path.GetFileName(this.monProgramme.FichierIn);
-                        this.monProgramme.FichierOut = this.monProgramme.FichierOut.Substring(0, this.monProgramme.FichierOut.Length - 4);
+                        this.monProgramme.FichierOut = Path.GetFileNameWithoutExtension(this.monProgramme.FichierOut);
                         this.monProgramme.FichierOut = DriveData + "evsaRio\\Arbitres\\" + this.monProgramme.FichierOut + ".mp3";
                     }
 
@@ -502,7 +509,7 @@ namespace ConvertMP3
         public void LoadData()
         {
             // One try covers all three lists, so a failure reading the referee file also skips
-            // seasons and competitions, and the exception is dropped without a message.
+            // seasons and competitions; the exception is shown in a message box.
             try
             {
 
@@ -531,10 +538,11 @@ namespace ConvertMP3
                 // Seasons use DataContractSerializer instead, so XmlSaison.xml must follow that
                 // serializer's element names and namespace; Code maps to Saison.Id and Libelle is
                 // kept for display and the album tag.
-                saisonstream = File.OpenRead(DriveData + "evsaRio\\Data\\XmlSaison.xml");
-                DataContractSerializer ser = new DataContractSerializer(typeof(DataSaison));
-                saisondata = (DataSaison)ser.ReadObject(saisonstream);
-                saisonstream.Close();
+                using (saisonstream = File.OpenRead(DriveData + "evsaRio\\Data\\XmlSaison.xml"))
+                {
+                    DataContractSerializer ser = new DataContractSerializer(typeof(DataSaison));
+                    saisondata = (DataSaison)ser.ReadObject(saisonstream);
+                }
 
                 foreach (XmlSaison vSaison in saisondata.LesSaisons)
                 { _lstSaison.Add(new Saison() { Id = vSaison.Code, Libelle = vSaison.Libelle }); }
@@ -553,7 +561,7 @@ namespace ConvertMP3
                 _lstCompet.Add(new Competition() { Id = "TC" , Libelle = "Trophée des Champions" });
             }
             catch (Exception ex)
-            { }
+            { MessageBox.Show("Erreur de lecture des données : " + ex.Message, "ConvertMP3"); }
         }
 
     }
