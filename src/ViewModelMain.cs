@@ -451,11 +451,10 @@ namespace ConvertMP3
                     }
                     else
                     {
-                        // Without a full selection the output reuses the input name: GetFileName
-                        // drops the folder and the extension is cut, so match.wav becomes match,
-                        // then match.mp3 under DriveData.
-                        this.monProgramme.FichierOut = Path.GetFileName(this.monProgramme.FichierIn);
-                        this.monProgramme.FichierOut = Path.GetFileNameWithoutExtension(this.monProgramme.FichierOut);
+                        // Without a full selection the output reuses the input name: the folder
+                        // and the extension are dropped, so match.wav becomes match, then
+                        // match.mp3 under DriveData.
+                        this.monProgramme.FichierOut = Path.GetFileNameWithoutExtension(this.monProgramme.FichierIn);
                         this.monProgramme.FichierOut = DriveData + "evsaRio\\Arbitres\\" + this.monProgramme.FichierOut + ".mp3";
                     }
 
@@ -534,7 +533,7 @@ namespace ConvertMP3
                 /////////////////
                 // Saisons
                 Stream saisonstream;
-                DataSaison saisondata = new DataSaison();
+                DataSaison saisondata;
                 // Seasons use DataContractSerializer instead, so XmlSaison.xml must follow that
                 // serializer's element names and namespace; Code maps to Saison.Id and Libelle is
                 // kept for display and the album tag.
