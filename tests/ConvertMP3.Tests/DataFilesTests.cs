@@ -10,8 +10,8 @@ namespace ConvertMP3.Tests
 {
     public class DataFilesTests
     {
-        // LoadData drops any exception while reading these files, so a data class that no longer
-        // matches its shipped file would only show as empty lists at start.
+        // LoadData reports a read error only in a message box at start, so a data class that no
+        // longer matches its shipped file would otherwise go unnoticed until the program runs.
         [Fact]
         public void ShippedFilesReadBackWithTheSerializersOfLoadData()
         {
